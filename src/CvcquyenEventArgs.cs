@@ -1,0 +1,34 @@
+namespace solletix.Pemis.Entities
+{
+	#region CvcquyenEventArgs
+	/// <summary>
+    /// Provides data for the ColumnChanging and ColumnChanged events.
+    /// </summary>
+    public class CvcquyenEventArgs : System.EventArgs
+	{
+	    /// <summary>
+	    /// Identifies which Cvcquyen column a ColumnChanging or ColumnChanged event refers to.
+	    /// </summary>
+	    private CvcquyenColumn column;
+	
+        /// <summary>
+        /// Initializes a new instance of the <see cref="CvcquyenEventArgs"/> class.
+        /// </summary>
+		/// <param name="column">The column.</param>
+	    public CvcquyenEventArgs(CvcquyenColumn column)
+		{
+		    this.column = column;
+		}
+		
+		/// <summary>
+		/// Gets the the column being changed.
+		/// </summary>
+		/// <value>A CvcquyenColumn that is the column _being changed or _changed.</value>
+	    public CvcquyenColumn Column
+	    {
+	        get {return column;}
+	    }
+	} // End Class
+
+	#endregion
+} // end namespace
