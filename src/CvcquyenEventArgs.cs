@@ -31,4 +31,15 @@ namespace solletix.Pemis.Entities
 	} // End Class
 
 	#endregion
+
+	#region CvcquyenColumn
+	/// <summary>
+	/// The columns of the 'cvcquyen' table: the code and the name.
+	/// </summary>
+	public enum CvcquyenColumn
+	{
+		Macvcquyen,
+		T_cvcquyen
+	}
+	#endregion
 } // end namespace

@@ -36,6 +36,24 @@ namespace solletix.Pemis.Entities
 	} // End Class
 
 	#endregion
+
+	#region CvdangEventHandler
+	/// <summary>
+	/// Handles the ColumnChanging and ColumnChanged events of a <see cref="Cvdang"/>.
+	/// </summary>
+	public delegate void CvdangEventHandler(object sender, CvdangEventArgs e);
+	#endregion
+
+	#region CvdangColumn
+	/// <summary>
+	/// The columns of the 'cvdang' table, named as the properties of <see cref="Cvdang"/>.
+	/// </summary>
+	public enum CvdangColumn
+	{
+		Macvdang,
+		T_cvdang
+	}
+	#endregion
 } // end namespace
 
 namespace solletix.Pemis.Entities

@@ -36,6 +36,24 @@ namespace solletix.Pemis.Entities
 	} // End Class
 
 	#endregion
+
+	#region ImagesEventHandler
+	/// <summary>
+	/// Handles the ColumnChanging and ColumnChanged events of a <see cref="Images"/>.
+	/// </summary>
+	public delegate void ImagesEventHandler(object sender, ImagesEventArgs e);
+	#endregion
+
+	#region ImagesColumn
+	/// <summary>
+	/// The columns of the 'Images' table, named as the properties of <see cref="Images"/>.
+	/// </summary>
+	public enum ImagesColumn
+	{
+		Shcc,
+		Img
+	}
+	#endregion
 } // end namespace
 
 namespace solletix.Pemis.Entities
@@ -638,6 +656,21 @@ namespace solletix.Pemis.Entities
 		#endregion
 		#endregion
 	} // End Class	
+
+	/// <summary>
+	/// An object representation of the 'Images' table.
+	/// </summary>
+	[Serializable()]
+	[CLSCompliant(true)]
+	public class Images : ImagesBase
+	{
+		/// <summary>
+		/// Initializes a new instance of the <see cref="Images"/> class.
+		/// </summary>
+		public Images()
+		{
+		}
+	}
 	
 	#region ImagesComparer
 		
