@@ -24,5 +24,16 @@ namespace solletix.Pemis.Entities
 				return (T)serializer.ReadObject(stream);
 			}
 		}
+
+		/// <summary>
+		/// Reads the value of the named property of an object.
+		/// </summary>
+		/// <param name="target">The object.</param>
+		/// <param name="propertyName">The name of the property.</param>
+		/// <returns>The value of the property.</returns>
+		internal static System.Object GetPropertyValue(System.Object target, System.String propertyName)
+		{
+			return target.GetType().GetProperty(propertyName).GetValue(target, null);
+		}
 	} // End Class
 } // end namespace

@@ -27,9 +27,7 @@ namespace solletix.Pemis.Entities
 		/// <returns>Less than zero if a comes first, zero if equal, greater than zero if b comes first.</returns>
 		public System.Int32 Compare(System.Object a, System.Object b)
 		{
-			return Comparer.Default.Compare(
-				a.GetType().GetProperty(this.propertyName).GetValue(a, null),
-				b.GetType().GetProperty(this.propertyName).GetValue(b, null));
+			return Comparer.Default.Compare(EntityHelper.GetPropertyValue(a, this.propertyName), EntityHelper.GetPropertyValue(b, this.propertyName));
 		}
 	} // End Class
 } // end namespace

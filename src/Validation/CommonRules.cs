@@ -14,7 +14,7 @@ namespace solletix.Pemis.Entities.Validation
 		/// <returns>True if the value is not null; otherwise false.</returns>
 		public static System.Boolean NotNull(System.Object target, RuleArgs e)
 		{
-			if (GetPropertyValue(target, e.PropertyName) != null)
+			if (EntityHelper.GetPropertyValue(target, e.PropertyName) != null)
 				return true;
 			e.Description = e.PropertyName + " is required.";
 			return false;
@@ -57,20 +57,12 @@ namespace solletix.Pemis.Entities.Validation
 		public static System.Boolean StringMaxLength(System.Object target, RuleArgs e)
 		{
 			System.Int32 maxLength = ((MaxLengthRuleArgs)e).MaxLength;
-			System.String value = (System.String)GetPropertyValue(target, e.PropertyName);
+			System.String value = (System.String)EntityHelper.GetPropertyValue(target, e.PropertyName);
 			if (value == null || value.Length <= maxLength)
 				return true;
 			e.Description = e.PropertyName + " can not exceed " + maxLength + " characters.";
 			return false;
 		}
 		#endregion
-
-		/// <summary>
-		/// Reads the value of the named property of the target.
-		/// </summary>
-		private static System.Object GetPropertyValue(System.Object target, System.String propertyName)
-		{
-			return target.GetType().GetProperty(propertyName).GetValue(target, null);
-		}
 	} // End Class
 } // end namespace
