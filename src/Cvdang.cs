@@ -400,8 +400,9 @@ namespace solletix.Pemis.Entities
 		{			
 			Cvdang copy = new Cvdang();			
 			// Macvdang is set before OriginalMacvdang, and AcceptChanges then marks the copy
-			// Unchanged.
-			copy.Macvdang = this.Macvdang;
+			// Unchanged. A null Macvdang is left as the copy's null, as its setter throws on null.
+			if(this.Macvdang != null)
+				copy.Macvdang = this.Macvdang;
 			copy.OriginalMacvdang = this.OriginalMacvdang;
 			copy.T_cvdang = this.T_cvdang;
 			copy.AcceptChanges();

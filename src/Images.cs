@@ -412,8 +412,10 @@ namespace solletix.Pemis.Entities
 		{			
 			Images copy = new Images();			
 			// Shcc is assigned before OriginalShcc; AcceptChanges then clears the change state the
-			// setters raised, so the copy starts Unchanged.
-			copy.Shcc = this.Shcc;
+			// setters raised, so the copy starts Unchanged. A null Shcc is left as the copy's null,
+			// as its setter throws on null.
+			if(this.Shcc != null)
+				copy.Shcc = this.Shcc;
 			copy.OriginalShcc = this.OriginalShcc;
 			// The copy shares the same byte array as this entity; use DeepCopy for an independent
 			// array.

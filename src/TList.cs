@@ -21,6 +21,17 @@ namespace solletix.Pemis.Entities
 		}
 
 		/// <summary>
+		/// Replaces the entity at an index and makes this list the new entity's parent collection.
+		/// </summary>
+		/// <param name="index">The index of the entity to replace.</param>
+		/// <param name="item">The new entity.</param>
+		protected override void SetItem(System.Int32 index, T item)
+		{
+			item.ParentCollection = this;
+			base.SetItem(index, item);
+		}
+
+		/// <summary>
 		/// Creates a new entity, marked as new to binding until its first EndEdit.
 		/// </summary>
 		/// <returns>The new entity.</returns>

@@ -38,6 +38,12 @@ namespace solletix.Pemis.Entities.Tests
 			seen.Clear();
 			first.T_cvdang = "E";
 			Assert.Empty(seen);
+
+			Cvdang third = CvdangBase.CreateCvdang("03", "F");
+			list[0] = third;
+			seen.Clear();
+			third.T_cvdang = "G";
+			Assert.Equal(new[] { "ItemChanged 0" }, seen);
 		}
 
 		[Fact]

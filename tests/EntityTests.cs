@@ -141,6 +141,8 @@ namespace solletix.Pemis.Entities.Tests
 			Assert.True(cvdang.Equals(cvdangCopy));
 			Assert.Equal("00", cvdangCopy.OriginalMacvdang);
 			Assert.Equal(EntityState.Unchanged, cvdangCopy.EntityState);
+			Assert.Null(new Cvdang().Copy().Macvdang);
+			Assert.Null(((Images)new Images().Clone()).Shcc);
 
 			Assert.Throws<NotSupportedException>(() => QluongBase.MakeCopyOf(new object()));
 		}
