@@ -21,9 +21,9 @@ namespace solletix.Pemis.Entities
 		}
 		
 		/// <summary>
-		/// Gets the the column being changed.
+		/// Gets the column being changed.
 		/// </summary>
-		/// <value>A CvcquyenColumn that is the column _being changed or _changed.</value>
+		/// <value>A CvcquyenColumn that is the column being changed or already changed.</value>
 	    public CvcquyenColumn Column
 	    {
 	        get {return column;}

@@ -26,9 +26,9 @@ namespace solletix.Pemis.Entities
 		}
 		
 		/// <summary>
-		/// Gets the the column being changed.
+		/// Gets the column being changed.
 		/// </summary>
-		/// <value>A CvdangColumn that is the column _being changed or _changed.</value>
+		/// <value>A CvdangColumn that is the column being changed or already changed.</value>
 	    public CvdangColumn Column
 	    {
 	        get {return column;}
@@ -78,7 +78,7 @@ namespace solletix.Pemis.Entities
 	
 		#region Events
 		/// <summary>
-		/// Occurs when the specified column is _being changed.
+		/// Occurs when the specified column is being changed.
 		/// </summary>
         [field:NonSerializedAttribute()]
 		public event CvdangEventHandler ColumnChanging ;
@@ -297,7 +297,7 @@ namespace solletix.Pemis.Entities
 		/// <summary>
 		/// Called when a specific column's value needs to change.
 		/// </summary>
-		/// <param name="column">The column that is _being changed.</param>
+		/// <param name="column">The column that is being changed.</param>
 		public void OnColumnChanging(CvdangColumn column)
 		{			
 			// Invoke this entities OnColumnChanging method

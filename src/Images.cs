@@ -26,9 +26,9 @@ namespace solletix.Pemis.Entities
 		}
 		
 		/// <summary>
-		/// Gets the the column being changed.
+		/// Gets the column being changed.
 		/// </summary>
-		/// <value>A ImagesColumn that is the column _being changed or _changed.</value>
+		/// <value>A ImagesColumn that is the column being changed or already changed.</value>
 	    public ImagesColumn Column
 	    {
 	        get {return column;}
@@ -86,7 +86,7 @@ namespace solletix.Pemis.Entities
 	
 		#region Events
 		/// <summary>
-		/// Occurs when the specified column is _being changed.
+		/// Occurs when the specified column is being changed.
 		/// </summary>
         [field:NonSerializedAttribute()]
 		public event ImagesEventHandler ColumnChanging ;
@@ -308,7 +308,7 @@ namespace solletix.Pemis.Entities
 		/// <summary>
 		/// Called when a specific column's value needs to change.
 		/// </summary>
-		/// <param name="column">The column that is _being changed.</param>
+		/// <param name="column">The column that is being changed.</param>
 		public void OnColumnChanging(ImagesColumn column)
 		{			
 			// Invoke this entities OnColumnChanging method

@@ -1169,7 +1169,7 @@ namespace solletix.Pemis.Entities
 			// is disposed.
 			Dispose(true);
 			
-			// Tell the Garbage Man Not to rebother to
+			// Tell the Garbage Man Not to bother to
 			// cleanup this object, it's taken care of.
 			GC.SuppressFinalize(this);
 			
